@@ -1,0 +1,73 @@
+using UnityEngine;
+using System.Collections;
+using System;
+
+/// <summary>
+/// Track pickup that hands its boost settings to the player's car when touched, then removes
+/// itself.
+/// </summary>
+[System.Serializable]
+public class Nitro : MonoBehaviour
+{
+	public float NitroTime;
+	public float NitroSpeed;
+	public float NitroAcceleration;
+
+
+
+	/// <summary>
+	/// Default boost: it lasts 5 time units at speed 8 with acceleration 0.5. These apply unless
+	/// they are overridden in the Inspector.
+	/// </summary>
+	public Nitro()
+	{
+		NitroTime = 5;
+		NitroSpeed = 8;
+		NitroAcceleration = 0.5f;
+	}
+
+	public virtual void Start()
+	{
+		
+	}
+
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void OnTriggerEnter(Collider collision)
+	{
+		// Only the object tagged Player triggers the pickup. Opponents pass through and leave it
+		// in place.
+		if (collision.transform.tag == "Player")
+		{
+			print("Nitro On...");
+			((PlayerCar)collision.transform.GetComponent(typeof(PlayerCar))).NitroOn = true;
+			((PlayerCar)collision.transform.GetComponent(typeof(PlayerCar))).NitroSpeed = NitroSpeed;
+			((PlayerCar)collision.transform.GetComponent(typeof(PlayerCar))).NitroAcceleration = NitroAcceleration;
+			((PlayerCar)collision.transform.GetComponent(typeof(PlayerCar))).NitroTime = NitroTime;
+			
+			UnityEngine.Transform transform;
+			// Walks only the direct children of the car's transform. A NitroJet nested deeper
+			// would not be found.
+			System.Collections.IEnumerator enumerator3 = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(collision.transform);
+			while (enumerator3.MoveNext())
+			{
+				object obj = enumerator3.Current;
+				if (!(obj is UnityEngine.Transform))
+					obj = Boo.Lang.Runtime.RuntimeServices.Coerce(obj, typeof(UnityEngine.Transform));
+				transform = ((UnityEngine.Transform)(obj));
+				if (transform.name == "NitroJet")
+				{
+					transform.particleEmitter.emit = true;
+					UnityScript.Lang.UnityRuntimeServices.Update(enumerator3, transform);
+				}
+			}
+			
+			// Destroying the pickup after use makes it single-use. Any jet children with other
+			// names are left as they were.
+			UnityEngine.Object.Destroy(gameObject);
+		}
+	}
+}
