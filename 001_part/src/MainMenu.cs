@@ -8,7 +8,7 @@ using UnityScript.Lang;
 /// branch that leaves a screen clears its flag and sets the next one.
 /// </summary>
 [System.Serializable]
-public class MainMenu : MonoBehaviour
+public partial class MainMenu : MonoBehaviour
 {
 	public Texture2D playButton;
 
@@ -111,6 +111,7 @@ public class MainMenu : MonoBehaviour
 			showAd = true;
 			adCounter = 0;
 		}
+		iskeyboard1 = iskeyboard1 || iskeyboard;
 		if (RuntimeServices.EqualityOperator(iskeyboard1, a))
 		{
 			if (isMain)

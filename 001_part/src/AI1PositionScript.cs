@@ -1,0 +1,4 @@
+[System.Serializable]
+public class AI1PositionScript : PositionScript<AI1PositionScript>
+{
+}

@@ -1,0 +1,4 @@
+[System.Serializable]
+public class AI2PositionScript : PositionScript<AI2PositionScript>
+{
+}

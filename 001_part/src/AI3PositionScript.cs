@@ -1,0 +1,4 @@
+[System.Serializable]
+public class AI3PositionScript : PositionScript<AI3PositionScript>
+{
+}

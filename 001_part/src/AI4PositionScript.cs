@@ -1,0 +1,4 @@
+[System.Serializable]
+public class AI4PositionScript : PositionScript<AI4PositionScript>
+{
+}
