@@ -20,22 +20,27 @@ public class RaceTests
 	[Fact]
 	public void DistinctProgressGivesEachCarItsOwnPlace()
 	{
+		// The finish line starts a lap's waypoints again: AI3 (lap 1, waypoint 1) leads AI4 (lap 1).
+		Host.Touch("AI4", "Waypoint1");
+		Host.Touch("AI4", "Waypoint2");
 		Host.Touch("AI4", "Finish");
+		Host.Touch("AI3", "Finish");
 		Host.Touch("AI3", "Waypoint1");
-		Host.Touch("AI3", "Waypoint2");
-		Host.Touch("AI3", "Waypoint3");
 		Host.Touch("Player", "Waypoint1");
 		Host.Touch("Player", "Waypoint2");
 		Host.Touch("AI2", "Waypoint1");
 		int[] places = { NascarLapScript.playerPosition, NascarLapScript.opp1Position, NascarLapScript.opp2Position, NascarLapScript.opp3Position, NascarLapScript.opp4Position };
-		Assert.Equal(new[] { 3, 5, 4, 2, 1 }, places);
+		Assert.Equal(new[] { 3, 5, 4, 1, 2 }, places);
 	}
 
 	[Fact]
 	public void ANewRaceStartsFromZero()
 	{
 		Host.Touch("AI1", "Finish");
+		Host.Touch("AI2", "Waypoint1");
 		Play.Load("NascarScene");
+		Assert.Equal(0, AI1PositionScript.lapCount);
+		Assert.Equal(0, AI2PositionScript.waypointCount);
 		Host.Touch("Player", "Waypoint1");
 		Assert.Equal(1, NascarLapScript.playerRanking);
 	}
