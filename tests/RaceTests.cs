@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -31,6 +32,18 @@ public class RaceTests
 		Host.Touch("AI2", "Waypoint1");
 		int[] places = { NascarLapScript.playerPosition, NascarLapScript.opp1Position, NascarLapScript.opp2Position, NascarLapScript.opp3Position, NascarLapScript.opp4Position };
 		Assert.Equal(new[] { 3, 5, 4, 1, 2 }, places);
+	}
+
+	[Fact]
+	public void TiedCarsStillTakeDistinctPlaces()
+	{
+		int[] places = { NascarLapScript.playerPosition, NascarLapScript.opp1Position, NascarLapScript.opp2Position, NascarLapScript.opp3Position, NascarLapScript.opp4Position };
+		Assert.Equal(new[] { 1, 2, 3, 4, 5 }, places.OrderBy(p => p));
+		Host.Touch("AI1", "Waypoint1");
+		Host.Touch("AI2", "Waypoint1");
+		Host.Touch("AI2", "Waypoint2");
+		Host.Touch("AI3", "Waypoint1");
+		Assert.InRange(NascarLapScript.playerRanking, 4, 5);
 	}
 
 	[Fact]

@@ -99,8 +99,7 @@ public class NascarLapScript : MonoBehaviour {
 	
 	/// <summary>
 	/// Ranks all five cars by a hard-coded comparison tree, checking each car as possible leader
-	/// and then narrowing down places 2 to 5. Only positions set on this call change; the rest keep
-	/// their previous values.
+	/// and then narrowing down places 2 to 5.
 	/// </summary>
 	public virtual void DeterminePosition()
 	{
@@ -131,10 +130,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						// Exact ties for the last two places match neither branch. Both cars then
-						// keep whatever positions they held from an earlier frame, so two cars can
-						// report the same number or a number can go unused.
-						if (opp3Factor > opp4Factor)
+						if (opp3Factor >= opp4Factor)
 						{
 							opp3Position = 4;
 							opp4Position = 5;
@@ -150,7 +146,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (opp2Factor > opp4Factor)
+						if (opp2Factor >= opp4Factor)
 						{
 							opp2Position = 4;
 							opp4Position = 5;
@@ -166,7 +162,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (opp2Factor > opp3Factor)
+						if (opp2Factor >= opp3Factor)
 						{
 							opp2Position = 4;
 							opp3Position = 5;
@@ -188,7 +184,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (opp3Factor > opp4Factor)
+						if (opp3Factor >= opp4Factor)
 						{
 							opp3Position = 4;
 							opp4Position = 5;
@@ -204,7 +200,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (opp1Factor > opp4Factor)
+						if (opp1Factor >= opp4Factor)
 						{
 							opp1Position = 4;
 							opp4Position = 5;
@@ -220,7 +216,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (opp1Factor > opp3Factor)
+						if (opp1Factor >= opp3Factor)
 						{
 							opp1Position = 4;
 							opp3Position = 5;
@@ -242,7 +238,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (opp2Factor > opp4Factor)
+						if (opp2Factor >= opp4Factor)
 						{
 							opp2Position = 4;
 							opp4Position = 5;
@@ -258,7 +254,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						if (opp1Factor > opp4Factor)
+						if (opp1Factor >= opp4Factor)
 						{
 							opp1Position = 4;
 							opp4Position = 5;
@@ -274,7 +270,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (opp1Factor > opp2Factor)
+						if (opp1Factor >= opp2Factor)
 						{
 							opp1Position = 4;
 							opp2Position = 5;
@@ -296,7 +292,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (opp2Factor > opp3Factor)
+						if (opp2Factor >= opp3Factor)
 						{
 							opp2Position = 4;
 							opp3Position = 5;
@@ -312,7 +308,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						if (opp1Factor > opp3Factor)
+						if (opp1Factor >= opp3Factor)
 						{
 							opp1Position = 4;
 							opp3Position = 5;
@@ -328,7 +324,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (opp1Factor > opp2Factor)
+						if (opp1Factor >= opp2Factor)
 						{
 							opp1Position = 4;
 							opp2Position = 5;
@@ -358,7 +354,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						if (opp3Factor > opp4Factor)
+						if (opp3Factor >= opp4Factor)
 						{
 							opp3Position = 4;
 							opp4Position = 5;
@@ -374,7 +370,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (opp2Factor > opp4Factor)
+						if (opp2Factor >= opp4Factor)
 						{
 							opp2Position = 4;
 							opp4Position = 5;
@@ -390,7 +386,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (opp2Factor > opp3Factor)
+						if (opp2Factor >= opp3Factor)
 						{
 							opp2Position = 4;
 							opp3Position = 5;
@@ -412,7 +408,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp3Factor > opp4Factor)
+						if (opp3Factor >= opp4Factor)
 						{
 							opp3Position = 4;
 							opp4Position = 5;
@@ -428,7 +424,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (playerFactor > opp4Factor)
+						if (playerFactor >= opp4Factor)
 						{
 							playerPosition = 4;
 							opp4Position = 5;
@@ -444,7 +440,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (playerFactor > opp3Factor)
+						if (playerFactor >= opp3Factor)
 						{
 							playerPosition = 4;
 							opp3Position = 5;
@@ -466,7 +462,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp2Factor > opp4Factor)
+						if (opp2Factor >= opp4Factor)
 						{
 							opp2Position = 4;
 							opp4Position = 5;
@@ -482,7 +478,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						if (playerFactor > opp4Factor)
+						if (playerFactor >= opp4Factor)
 						{
 							playerPosition = 4;
 							opp4Position = 5;
@@ -498,7 +494,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (playerFactor > opp2Factor)
+						if (playerFactor >= opp2Factor)
 						{
 							playerPosition = 4;
 							opp2Position = 5;
@@ -520,7 +516,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp2Factor > opp3Factor)
+						if (opp2Factor >= opp3Factor)
 						{
 							opp2Position = 4;
 							opp3Position = 5;
@@ -536,7 +532,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						if (playerFactor > opp3Factor)
+						if (playerFactor >= opp3Factor)
 						{
 							playerPosition = 4;
 							opp3Position = 5;
@@ -552,7 +548,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (playerFactor > opp2Factor)
+						if (playerFactor >= opp2Factor)
 						{
 							playerPosition = 4;
 							opp2Position = 5;
@@ -579,7 +575,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (opp3Factor > opp4Factor)
+						if (opp3Factor >= opp4Factor)
 						{
 							opp3Position = 4;
 							opp4Position = 5;
@@ -595,7 +591,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (opp1Factor > opp4Factor)
+						if (opp1Factor >= opp4Factor)
 						{
 							opp1Position = 4;
 							opp4Position = 5;
@@ -611,7 +607,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (opp1Factor > opp3Factor)
+						if (opp1Factor >= opp3Factor)
 						{
 							opp1Position = 4;
 							opp3Position = 5;
@@ -633,7 +629,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp3Factor > opp4Factor)
+						if (opp3Factor >= opp4Factor)
 						{
 							opp3Position = 4;
 							opp4Position = 5;
@@ -649,7 +645,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (playerFactor > opp4Factor)
+						if (playerFactor >= opp4Factor)
 						{
 							playerPosition = 4;
 							opp4Position = 5;
@@ -665,7 +661,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (playerFactor > opp3Factor)
+						if (playerFactor >= opp3Factor)
 						{
 							playerPosition = 4;
 							opp3Position = 5;
@@ -687,7 +683,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp1Factor > opp4Factor)
+						if (opp1Factor >= opp4Factor)
 						{
 							opp1Position = 4;
 							opp4Position = 5;
@@ -703,7 +699,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (playerFactor > opp4Factor)
+						if (playerFactor >= opp4Factor)
 						{
 							playerPosition = 4;
 							opp4Position = 5;
@@ -719,7 +715,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (playerFactor > opp1Factor)
+						if (playerFactor >= opp1Factor)
 						{
 							playerPosition = 4;
 							opp1Position = 5;
@@ -741,7 +737,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp1Factor > opp3Factor)
+						if (opp1Factor >= opp3Factor)
 						{
 							opp1Position = 4;
 							opp3Position = 5;
@@ -757,7 +753,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (playerFactor > opp3Factor)
+						if (playerFactor >= opp3Factor)
 						{
 							playerPosition = 4;
 							opp3Position = 5;
@@ -773,7 +769,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (playerFactor > opp1Factor)
+						if (playerFactor >= opp1Factor)
 						{
 							playerPosition = 4;
 							opp1Position = 5;
@@ -800,7 +796,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (opp2Factor > opp4Factor)
+						if (opp2Factor >= opp4Factor)
 						{
 							opp2Position = 4;
 							opp4Position = 5;
@@ -816,7 +812,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						if (opp1Factor > opp4Factor)
+						if (opp1Factor >= opp4Factor)
 						{
 							opp1Position = 4;
 							opp4Position = 5;
@@ -832,7 +828,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (opp1Factor > opp2Factor)
+						if (opp1Factor >= opp2Factor)
 						{
 							opp1Position = 4;
 							opp2Position = 5;
@@ -854,7 +850,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp2Factor > opp4Factor)
+						if (opp2Factor >= opp4Factor)
 						{
 							opp2Position = 4;
 							opp4Position = 5;
@@ -870,7 +866,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						if (playerFactor > opp4Factor)
+						if (playerFactor >= opp4Factor)
 						{
 							playerPosition = 4;
 							opp4Position = 5;
@@ -886,7 +882,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (playerFactor > opp2Factor)
+						if (playerFactor >= opp2Factor)
 						{
 							playerPosition = 4;
 							opp2Position = 5;
@@ -908,7 +904,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp1Factor > opp4Factor)
+						if (opp1Factor >= opp4Factor)
 						{
 							opp1Position = 4;
 							opp4Position = 5;
@@ -924,7 +920,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (playerFactor > opp4Factor)
+						if (playerFactor >= opp4Factor)
 						{
 							playerPosition = 4;
 							opp4Position = 5;
@@ -940,7 +936,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp4Position = 3;
 					
-						if (playerFactor > opp1Factor)
+						if (playerFactor >= opp1Factor)
 						{
 							playerPosition = 4;
 							opp1Position = 5;
@@ -962,7 +958,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp1Factor > opp2Factor)
+						if (opp1Factor >= opp2Factor)
 						{
 							opp1Position = 4;
 							opp2Position = 5;
@@ -978,7 +974,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (playerFactor > opp2Factor)
+						if (playerFactor >= opp2Factor)
 						{
 							playerPosition = 4;
 							opp2Position = 5;
@@ -994,7 +990,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						if (playerFactor > opp1Factor)
+						if (playerFactor >= opp1Factor)
 						{
 							playerPosition = 4;
 							opp1Position = 5;
@@ -1021,7 +1017,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (opp2Factor > opp3Factor)
+						if (opp2Factor >= opp3Factor)
 						{
 							opp2Position = 4;
 							opp3Position = 5;
@@ -1037,7 +1033,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						if (opp1Factor > opp3Factor)
+						if (opp1Factor >= opp3Factor)
 						{
 							opp1Position = 4;
 							opp3Position = 5;
@@ -1053,7 +1049,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (opp1Factor > opp2Factor)
+						if (opp1Factor >= opp2Factor)
 						{
 							opp1Position = 4;
 							opp2Position = 5;
@@ -1075,7 +1071,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp2Factor > opp3Factor)
+						if (opp2Factor >= opp3Factor)
 						{
 							opp2Position = 4;
 							opp3Position = 5;
@@ -1091,7 +1087,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						if (playerFactor > opp3Factor)
+						if (playerFactor >= opp3Factor)
 						{
 							playerPosition = 4;
 							opp3Position = 5;
@@ -1107,7 +1103,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (playerFactor > opp2Factor)
+						if (playerFactor >= opp2Factor)
 						{
 							playerPosition = 4;
 							opp2Position = 5;
@@ -1129,7 +1125,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp1Factor > opp3Factor)
+						if (opp1Factor >= opp3Factor)
 						{
 							opp1Position = 4;
 							opp3Position = 5;
@@ -1145,7 +1141,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (playerFactor > opp3Factor)
+						if (playerFactor >= opp3Factor)
 						{
 							playerPosition = 4;
 							opp3Position = 5;
@@ -1161,7 +1157,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp3Position = 3;
 					
-						if (playerFactor > opp1Factor)
+						if (playerFactor >= opp1Factor)
 						{
 							playerPosition = 4;
 							opp1Position = 5;
@@ -1183,7 +1179,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					playerPosition = 3;
 					
-						if (opp1Factor > opp2Factor)
+						if (opp1Factor >= opp2Factor)
 						{
 							opp1Position = 4;
 							opp2Position = 5;
@@ -1199,7 +1195,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp1Position = 3;
 					
-						if (playerFactor > opp2Factor)
+						if (playerFactor >= opp2Factor)
 						{
 							playerPosition = 4;
 							opp2Position = 5;
@@ -1215,7 +1211,7 @@ public class NascarLapScript : MonoBehaviour {
 				{
 					opp2Position = 3;
 					
-						if (playerFactor > opp1Factor)
+						if (playerFactor >= opp1Factor)
 						{
 							playerPosition = 4;
 							opp1Position = 5;
