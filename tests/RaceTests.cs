@@ -89,6 +89,11 @@ public class RaceTests
 		Assert.Equal(0, PlayerCar.inputValue);
 		Assert.Equal(0.5f, brake.color.a);
 
+		// Let go with the pointer still over the texture, as a finger lifts off a touch screen.
+		Host.Frame();
+		Assert.Equal(0, PlayerCar.BrakePower);
+		Assert.Equal(1f, brake.color.a);
+
 		Host.Click(100f, 100f);
 		Assert.Equal(0, PlayerCar.BrakePower);
 		Assert.Equal(1f, brake.color.a);

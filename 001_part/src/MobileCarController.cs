@@ -32,8 +32,8 @@ public class MobileCarController : MonoBehaviour
 		int a = Input.touchCount;
 		playerCarScript = (PlayerCar)gameObject.GetComponent(typeof(PlayerCar));
 		Vector3 p = Input.mousePosition;
-		// The brake is held while the mouse or touch is over the button texture. Releasing only
-		// counts once the pointer is off the texture.
+		// The brake is held while the mouse or touch is over the button texture, and lets go
+		// otherwise.
 		if (Input.GetMouseButton(0) && !RuntimeServices.EqualityOperator(brakeButton, null) && (UnityEngine.Object)brakeButton.texture != (UnityEngine.Object)null && brakeButton.texture.HitTest(p))
 		{
 			print("Brake Pressed");
@@ -45,7 +45,7 @@ public class MobileCarController : MonoBehaviour
 		}
 		else
 		{
-			if (brakeButton != null && (UnityEngine.Object)brakeButton.texture != (UnityEngine.Object)null && !brakeButton.texture.HitTest(p))
+			if (brakeButton != null && (UnityEngine.Object)brakeButton.texture != (UnityEngine.Object)null)
 			{
 				c = brakeButton.texture.color;
 				c.a = brakeButton.alphaButtonReleased;
