@@ -695,7 +695,7 @@ public class NascarLapScript : MonoBehaviour {
 						}
 					
 				}
-				else if (opp1Factor >= playerFactor && opp1Factor > opp4Factor)
+				else if (opp1Factor >= playerFactor && opp1Factor >= opp4Factor)
 				{
 					opp1Position = 3;
 					
