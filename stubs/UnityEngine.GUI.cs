@@ -28,11 +28,20 @@ namespace UnityEngine
 
 		static bool clickUsed;
 
-		/// <summary>Called by the host before a frame's OnGUI calls.</summary>
+		/// <summary>
+		/// Called by the host before a frame's OnGUI calls. The stand-in runs one OnGUI pass a frame:
+		/// its event is a key held this frame as KeyDown, else Repaint.
+		/// </summary>
 		public static void BeginFrame()
 		{
 			drawn.Clear();
 			clickUsed = false;
+			Event.current = new Event();
+			foreach (KeyCode key in Input.keysHeld)
+			{
+				Event.current.type = EventType.KeyDown;
+				Event.current.keyCode = key;
+			}
 		}
 
 		/// <summary>True for the first button this frame that holds the click point (origin top left).</summary>
@@ -67,6 +76,22 @@ namespace UnityEngine
 		{
 			drawn.Add(new Drawn { kind = kind, what = what, rect = position });
 		}
+	}
+
+	public enum EventType
+	{
+		KeyDown,
+		Repaint
+	}
+
+	/// <summary>The GUI event that OnGUI is handling.</summary>
+	public class Event
+	{
+		public static Event current = new Event();
+
+		public EventType type = EventType.Repaint;
+
+		public KeyCode keyCode;
 	}
 
 	public class GUIStyleState

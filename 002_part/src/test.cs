@@ -100,19 +100,19 @@ GUI.DrawTexture(new Rect(Screen.width/2+Screen.width/4,Screen.height/3+Screen.he
 		GUI.Label(new Rect(Screen.width/3.5f,Screen.height/2.3f+Screen.height/4.7f,Screen.width/12,Screen.height/8), "\tLevel:" + playerdata.st_level+"/20", s);
 		GUI.Label(new Rect(Screen.width/2+Screen.width/24,Screen.height/2.3f+Screen.height/4.7f,Screen.width/12,Screen.height/8), "Level\t:" + playerdata.fr_level+"/20", s);
 		GUI.Label(new Rect(Screen.width/2+Screen.width/3.636f,Screen.height/2.3f+Screen.height/4.7f,Screen.width/12,Screen.height/8), "Level\t:" + playerdata.fl_level+"/20", s);
-		// Starts the race on a click or while Enter is held. GetKey stays true for as long as the
-		// key is down, so the check passes on every OnGUI call until the scene changes. The scene
-		// name must match a scene included in the build.
-		if(GUI.Button(new Rect(Screen.width/2+Screen.width/4.3f,Screen.height/2+Screen.height/2.6f,Screen.width/4,Screen.height/6),play,GUIStyle.none)||Input.GetKey(KeyCode.Return)){
+		// Starts the race on a click or an Enter press. The key is read from the KeyDown event,
+		// which comes once per press, so the ad request and the load run once. The scene name must
+		// match a scene included in the build.
+		if(GUI.Button(new Rect(Screen.width/2+Screen.width/4.3f,Screen.height/2+Screen.height/2.6f,Screen.width/4,Screen.height/6),play,GUIStyle.none)||(Event.current.type==EventType.KeyDown&&Event.current.keyCode==KeyCode.Return)){
 			// The interstitial is requested before the scene switch, so it is asked for while this
 			// screen is still loaded.
 			Chartboost.showInterstitial(CBLocation.Default);
 			Application.LoadLevel("NascarScene");
 			
 		}
-			// Returns to the menu on a click or while M is held. Like Enter above, GetKey is true
-			// on every OnGUI call while the key is down.
-			if(GUI.Button(new Rect(Screen.width/49,Screen.height/2+Screen.height/2.6f,Screen.width/4,Screen.height/6),back,GUIStyle.none)||Input.GetKey(KeyCode.M)){
+			// Returns to the menu on a click or an M press, read from the KeyDown event like Enter
+			// above.
+			if(GUI.Button(new Rect(Screen.width/49,Screen.height/2+Screen.height/2.6f,Screen.width/4,Screen.height/6),back,GUIStyle.none)||(Event.current.type==EventType.KeyDown&&Event.current.keyCode==KeyCode.M)){
 			Chartboost.showInterstitial(CBLocation.Default);
 			Application.LoadLevel("MainMenu");
 		}
