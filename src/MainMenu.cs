@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
-using UnityScript.Lang;
 
 /// <summary>
 /// Main menu state machine: exactly one of the is* screen flags should be true at a time, and every
@@ -98,21 +96,19 @@ public partial class MainMenu : MonoBehaviour
 
 	public virtual void Update()
 	{
-		// Compared against iskeyboard1 below; keyboard shortcuts run only while that flag is true.
-		bool a = true;
 		// adCounter reaches 1 on the first frame without an ad, so showAd turns true after one
 		// frame and then stays true.
 		if (!showAd)
 		{
 			adCounter++;
 		}
-		if (adCounter == 1 && !(bool)System.Convert.ChangeType(showAd, typeof(bool)))
+		if (adCounter == 1 && !showAd)
 		{
 			showAd = true;
 			adCounter = 0;
 		}
 		iskeyboard1 = iskeyboard1 || iskeyboard;
-		if (RuntimeServices.EqualityOperator(iskeyboard1, a))
+		if (iskeyboard1)
 		{
 			if (isMain)
 			{

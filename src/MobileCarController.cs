@@ -1,7 +1,5 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [System.Serializable]
 public class MobileCarController : MonoBehaviour
@@ -29,12 +27,11 @@ public class MobileCarController : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		int a = Input.touchCount;
 		playerCarScript = (PlayerCar)gameObject.GetComponent(typeof(PlayerCar));
 		Vector3 p = Input.mousePosition;
 		// The brake is held while the mouse or touch is over the button texture, and lets go
 		// otherwise.
-		if (Input.GetMouseButton(0) && !RuntimeServices.EqualityOperator(brakeButton, null) && (UnityEngine.Object)brakeButton.texture != (UnityEngine.Object)null && brakeButton.texture.HitTest(p))
+		if (Input.GetMouseButton(0) && brakeButton != null && brakeButton.texture != null && brakeButton.texture.HitTest(p))
 		{
 			print("Brake Pressed");
 			c = brakeButton.texture.color;
@@ -45,7 +42,7 @@ public class MobileCarController : MonoBehaviour
 		}
 		else
 		{
-			if (brakeButton != null && (UnityEngine.Object)brakeButton.texture != (UnityEngine.Object)null)
+			if (brakeButton != null && brakeButton.texture != null)
 			{
 				c = brakeButton.texture.color;
 				c.a = brakeButton.alphaButtonReleased;

@@ -48,20 +48,13 @@ public class Nitro : MonoBehaviour
 			((PlayerCar)collision.transform.GetComponent(typeof(PlayerCar))).NitroAcceleration = NitroAcceleration;
 			((PlayerCar)collision.transform.GetComponent(typeof(PlayerCar))).NitroTime = NitroTime;
 			
-			UnityEngine.Transform transform;
 			// Walks only the direct children of the car's transform. A NitroJet nested deeper
 			// would not be found.
-			System.Collections.IEnumerator enumerator3 = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(collision.transform);
-			while (enumerator3.MoveNext())
+			foreach (Transform child in collision.transform)
 			{
-				object obj = enumerator3.Current;
-				if (!(obj is UnityEngine.Transform))
-					obj = Boo.Lang.Runtime.RuntimeServices.Coerce(obj, typeof(UnityEngine.Transform));
-				transform = ((UnityEngine.Transform)(obj));
-				if (transform.name == "NitroJet")
+				if (child.name == "NitroJet")
 				{
-					transform.particleEmitter.emit = true;
-					UnityScript.Lang.UnityRuntimeServices.Update(enumerator3, transform);
+					child.particleEmitter.emit = true;
 				}
 			}
 			

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 
 /// <summary>
 /// Plain serializable data holding the brake button's texture and the alpha values for its pressed

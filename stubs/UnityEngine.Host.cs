@@ -25,8 +25,6 @@ namespace UnityEngine
 		/// <summary>In screen points, origin bottom left; it stays where the last click left it.</summary>
 		public static Vector3 mousePosition;
 
-		public static int touchCount;
-
 		public static bool GetKey(KeyCode key)
 		{
 			return keysHeld.Contains(key);
