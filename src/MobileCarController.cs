@@ -23,11 +23,11 @@ public class MobileCarController : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The car component is looked up on every frame, and a must already be present on this object.
+	/// The car component is looked up on every frame, and one must already be present on this object.
 	/// </summary>
 	public virtual void Update()
 	{
-		playerCarScript = (PlayerCar)gameObject.GetComponent(typeof(PlayerCar));
+		playerCarScript = gameObject.GetComponent<PlayerCar>();
 		Vector3 p = Input.mousePosition;
 		// The brake is held while the mouse or touch is over the button texture, and lets go
 		// otherwise.

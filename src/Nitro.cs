@@ -43,10 +43,10 @@ public class Nitro : MonoBehaviour
 		if (collision.transform.tag == "Player")
 		{
 			print("Nitro On...");
-			((PlayerCar)collision.transform.GetComponent(typeof(PlayerCar))).NitroOn = true;
-			((PlayerCar)collision.transform.GetComponent(typeof(PlayerCar))).NitroSpeed = NitroSpeed;
-			((PlayerCar)collision.transform.GetComponent(typeof(PlayerCar))).NitroAcceleration = NitroAcceleration;
-			((PlayerCar)collision.transform.GetComponent(typeof(PlayerCar))).NitroTime = NitroTime;
+			collision.transform.GetComponent<PlayerCar>().NitroOn = true;
+			collision.transform.GetComponent<PlayerCar>().NitroSpeed = NitroSpeed;
+			collision.transform.GetComponent<PlayerCar>().NitroAcceleration = NitroAcceleration;
+			collision.transform.GetComponent<PlayerCar>().NitroTime = NitroTime;
 			
 			// Walks only the direct children of the car's transform. A NitroJet nested deeper
 			// would not be found.
